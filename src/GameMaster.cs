@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class GameMaster : MonoBehaviour
+{
+	public Rect healthR;
+}
