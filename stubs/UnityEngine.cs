@@ -59,8 +59,7 @@ namespace UnityEngine
 		{
 			foreach (Component c in components)
 			{
-				MethodInfo method = c.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-				method?.Invoke(c, value == null ? null : new[] { value });
+				c.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke(c, value == null ? null : new[] { value });
 			}
 		}
 	}
