@@ -54,10 +54,10 @@ public class playerhealth : MonoBehaviour
 	float native_width = 1280.0f;	//initial width of my image
 	void OnGUI(){
 		//Mapping coodrinates to get the new image height and width
-		float scaleHeight = Screen.width/native_width;	//Ratio of screen width to native width
-		float scaleWidth = Screen.height/native_height;	//Ratio of screen height to native height
+		float scaleWidth = Screen.width/native_width;	//Ratio of screen width to native width
+		float scaleHeight = Screen.height/native_height;	//Ratio of screen height to native height
 		// At 1920x1080 this gives an x scale of 1.5 and a y scale of 1.35.
-		GUI.matrix = Matrix4x4.TRS(new Vector3(0,0,0),Quaternion.identity,new Vector3(scaleHeight, scaleWidth, 1));	//Set GUI scale
+		GUI.matrix = Matrix4x4.TRS(new Vector3(0,0,0),Quaternion.identity,new Vector3(scaleWidth, scaleHeight, 1));	//Set GUI scale
 	}
 
 }
